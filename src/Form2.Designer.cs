@@ -48,7 +48,7 @@ namespace Fumitsubu
 			// 
 			// LinkLabel1
 			// 
-			this.LinkLabel1.Font = new System.Drawing.Font("Meiryo UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			this.LinkLabel1.Font = new System.Drawing.Font("Meiryo UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.LinkLabel1.Location = new System.Drawing.Point(12, 165);
 			this.LinkLabel1.Name = "LinkLabel1";
 			this.LinkLabel1.Size = new System.Drawing.Size(440, 18);
@@ -59,7 +59,7 @@ namespace Fumitsubu
 			// 
 			// Label3
 			// 
-			this.Label3.Font = new System.Drawing.Font("Meiryo UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			this.Label3.Font = new System.Drawing.Font("Meiryo UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.Label3.Location = new System.Drawing.Point(15, 183);
 			this.Label3.Name = "Label3";
 			this.Label3.Size = new System.Drawing.Size(437, 18);
@@ -69,7 +69,7 @@ namespace Fumitsubu
 			// 
 			// Label1
 			// 
-			this.Label1.Font = new System.Drawing.Font("Meiryo UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			this.Label1.Font = new System.Drawing.Font("Meiryo UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.Label1.Location = new System.Drawing.Point(12, 61);
 			this.Label1.Name = "Label1";
 			this.Label1.Size = new System.Drawing.Size(440, 18);
@@ -99,7 +99,7 @@ namespace Fumitsubu
 			// 
 			// Label2
 			// 
-			this.Label2.Font = new System.Drawing.Font("Meiryo UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			this.Label2.Font = new System.Drawing.Font("Meiryo UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.Label2.Location = new System.Drawing.Point(12, 79);
 			this.Label2.Name = "Label2";
 			this.Label2.Size = new System.Drawing.Size(440, 18);
